@@ -10,17 +10,13 @@
 #define UGUI_BAD_PATH 1
 #define UGUI_NOT_AN_EVENT 2
 
-struct button {
-    const char *name;
-};
-
 struct button_event {
     char *menu_bar_name;
     int application_id;
     char *path;             /* the path, cut at each '/' */
     char **parts;           /* the menus, outermost first, then the button */
     int part_count;
-    struct button button;
+    char button;            /* its address is the pressed button, the same for every read */
     struct button_event *next;
 };
 
@@ -52,7 +48,6 @@ int STUB_MB_press_button(const char *menuBarName, const char *buttonPath, int ap
         e->parts = realloc(e->parts, (e->part_count + 1) * sizeof *e->parts);
         e->parts[e->part_count++] = part;
     }
-    e->button.name = e->parts[e->part_count - 1];
     e->next = live_events;
     live_events = e;
     *buttonEvent = e;
