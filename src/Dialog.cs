@@ -1010,10 +1010,9 @@ namespace UIStyler
            // check follows the call directly.
            if (result != 0) { throw NXException.Create(result); }
 
-           // Wraps the pointer directly as StylerItem, so the runtime class is always StylerItem
-           // even when the native item is a more specific control. A test such as "result is
-           // Toggle" is therefore always false here, unlike on objects returned by GetStylerItem.
-           return new StylerItem(item);
+           // As in GetStylerItem, the item's class name read from the native side decides which
+           // wrapper NXObjectManager.Construct builds, so a Toggle comes back as a Toggle.
+           return (StylerItem)NXOpen.Utilities.NXObjectManager.Construct(JAX_DIALOG_get_subclass_name(item), item);
        }
 
         /// <summary>

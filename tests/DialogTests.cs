@@ -96,7 +96,9 @@ public class DialogTests
         Dialog dialog = MakeDialog("SelectionBox PICK_FACE\nPushButton BUTTON_OK", out IntPtr handle);
         Assert.Equal(0, Host.STUB_DIALOG_get_selection_handle(handle, "PICK_FACE", out IntPtr select));
         var selection = (SelectionHandle)NXObjectManager.Construct(typeof(SelectionHandle).FullName, select);
-        Assert.Equal(dialog.GetSelectionBox("PICK_FACE").Handle, dialog.GetDialogItemUsingSelectionHandle(selection).Handle);
+        StylerItem owner = dialog.GetDialogItemUsingSelectionHandle(selection);
+        Assert.IsType<SelectionBox>(owner);
+        Assert.Equal(dialog.GetSelectionBox("PICK_FACE").Handle, owner.Handle);
 
         Assert.Throws<NXException>(() => dialog.GetDialogItemUsingSelectionHandle(null));
         Dialog other = MakeDialog("SelectionBox PICK_FACE");
