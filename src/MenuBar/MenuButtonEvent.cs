@@ -41,10 +41,10 @@ namespace NXOpen.MenuBar
         protected override void FreeResource()
         {
             Utilities.JAM.StartCall();
-            int num = JA_MB_BUTTON_EVENT_dispose(base.Handle);
-            if (num != 0)
+            int result = JA_MB_BUTTON_EVENT_dispose(base.Handle);
+            if (result != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(result);
             }
         }
 
@@ -57,13 +57,13 @@ namespace NXOpen.MenuBar
         {
             Utilities.JAM.StartCall();
             int numAncestors;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = JA_MB_BUTTON_EVENT_get_menu_ancestors(base.Handle, out numAncestors, out zero);
-            if (num2 != 0)
+            IntPtr ancestors;
+            int result = JA_MB_BUTTON_EVENT_get_menu_ancestors(base.Handle, out numAncestors, out ancestors);
+            if (result != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(result);
             }
-            return Utilities.JAM.ToStringArrayFromLocale(numAncestors, zero);
+            return Utilities.JAM.ToStringArrayFromLocale(numAncestors, ancestors);
         }
 
         /// <summary>
@@ -75,13 +75,13 @@ namespace NXOpen.MenuBar
             get
             {
                 Utilities.JAM.StartCall();
-                IntPtr intPtr;
-                int num = JA_MB_BUTTON_EVENT_get_active_button(base.Handle, out intPtr);
-                if (num != 0)
+                IntPtr button;
+                int result = JA_MB_BUTTON_EVENT_get_active_button(base.Handle, out button);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
-                return new MenuButton(intPtr);
+                return new MenuButton(button);
             }
         }
 
@@ -95,10 +95,10 @@ namespace NXOpen.MenuBar
             {
                 Utilities.JAM.StartCall();
                 int applicationId;
-                int num2 = JA_MB_BUTTON_EVENT_get_application_id(base.Handle, out applicationId);
-                if (num2 != 0)
+                int result = JA_MB_BUTTON_EVENT_get_application_id(base.Handle, out applicationId);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
                 return applicationId;
             }
@@ -113,13 +113,13 @@ namespace NXOpen.MenuBar
             get
             {
                 Utilities.JAM.StartCall();
-                IntPtr zero = IntPtr.Zero;
-                int num2 = JA_MB_BUTTON_EVENT_get_menu_bar_name(base.Handle, out zero);
-                if (num2 != 0)
+                IntPtr name;
+                int result = JA_MB_BUTTON_EVENT_get_menu_bar_name(base.Handle, out name);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
-                return Utilities.JAM.ToStringFromLocale(zero);
+                return Utilities.JAM.ToStringFromLocale(name);
             }
         }
     }
