@@ -91,13 +91,13 @@ namespace NXOpen.Gateway
         {
             Utilities.JAM.StartCall();
             int nCustomBackgroundColor;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = JA_IMAGE_EXPORT_BUILDER_GetCustomBackgroundColor(Utilities.JAM.Lookup(base.Tag), out nCustomBackgroundColor, out zero);
-            if (num2 != 0)
+            IntPtr customBackgroundColor;
+            int result = JA_IMAGE_EXPORT_BUILDER_GetCustomBackgroundColor(Utilities.JAM.Lookup(base.Tag), out nCustomBackgroundColor, out customBackgroundColor);
+            if (result != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(result);
             }
-            return Utilities.JAM.ToDoubleArray(nCustomBackgroundColor, zero);
+            return Utilities.JAM.ToDoubleArray(nCustomBackgroundColor, customBackgroundColor);
         }
 
         /// <summary>
@@ -108,13 +108,13 @@ namespace NXOpen.Gateway
         {
             Utilities.JAM.StartCall();
             int nRegionTopLeftPoint;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = JA_IMAGE_EXPORT_BUILDER_GetRegionTopLeftPoint(Utilities.JAM.Lookup(base.Tag), out nRegionTopLeftPoint, out zero);
-            if (num2 != 0)
+            IntPtr regionTopLeftPoint;
+            int result = JA_IMAGE_EXPORT_BUILDER_GetRegionTopLeftPoint(Utilities.JAM.Lookup(base.Tag), out nRegionTopLeftPoint, out regionTopLeftPoint);
+            if (result != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(result);
             }
-            return Utilities.JAM.ToIntArray(nRegionTopLeftPoint, zero);
+            return Utilities.JAM.ToIntArray(nRegionTopLeftPoint, regionTopLeftPoint);
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace NXOpen.Gateway
         public void SetCustomBackgroundColor(double[] customBackgroundColor)
         {
             Utilities.JAM.StartCall();
-            int num = JA_IMAGE_EXPORT_BUILDER_SetCustomBackgroundColor(Utilities.JAM.Lookup(base.Tag), customBackgroundColor.Length, customBackgroundColor);
-            if (num != 0)
+            int result = JA_IMAGE_EXPORT_BUILDER_SetCustomBackgroundColor(Utilities.JAM.Lookup(base.Tag), customBackgroundColor.Length, customBackgroundColor);
+            if (result != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(result);
             }
         }
 
@@ -141,10 +141,10 @@ namespace NXOpen.Gateway
         public void SetRegionTopLeftPoint(int[] regionTopLeftPoint)
         {
             Utilities.JAM.StartCall();
-            int num = JA_IMAGE_EXPORT_BUILDER_SetRegionTopLeftPoint(Utilities.JAM.Lookup(base.Tag), regionTopLeftPoint.Length, regionTopLeftPoint);
-            if (num != 0)
+            int result = JA_IMAGE_EXPORT_BUILDER_SetRegionTopLeftPoint(Utilities.JAM.Lookup(base.Tag), regionTopLeftPoint.Length, regionTopLeftPoint);
+            if (result != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(result);
             }
         }
 
@@ -157,22 +157,21 @@ namespace NXOpen.Gateway
             get
             {
                 Utilities.JAM.StartCall();
-                BackgroundOptions backgroundOptions;
-                int num = JA_IMAGE_EXPORT_BUILDER_get_BackgroundOption(Utilities.JAM.Lookup(base.Tag), out backgroundOptions);
-                if (num != 0)
+                BackgroundOptions backgroundOption;
+                int result = JA_IMAGE_EXPORT_BUILDER_get_BackgroundOption(Utilities.JAM.Lookup(base.Tag), out backgroundOption);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
-                return backgroundOptions;
+                return backgroundOption;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                BackgroundOptions backgroundOption = value;
-                int num = JA_IMAGE_EXPORT_BUILDER_set_BackgroundOption(Utilities.JAM.Lookup(base.Tag), backgroundOption);
-                if (num != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_BackgroundOption(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -185,22 +184,21 @@ namespace NXOpen.Gateway
             get
             {
                 Utilities.JAM.StartCall();
-                bool flag;
-                int num = JA_IMAGE_EXPORT_BUILDER_get_EnhanceEdges(Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                bool enhanceEdges;
+                int result = JA_IMAGE_EXPORT_BUILDER_get_EnhanceEdges(Utilities.JAM.Lookup(base.Tag), out enhanceEdges);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
-                return flag;
+                return enhanceEdges;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                bool enhanceEdges = value;
-                int num = JA_IMAGE_EXPORT_BUILDER_set_EnhanceEdges(Utilities.JAM.Lookup(base.Tag), enhanceEdges);
-                if (num != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_EnhanceEdges(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -214,22 +212,21 @@ namespace NXOpen.Gateway
             get
             {
                 Utilities.JAM.StartCall();
-                FileFormats fileFormats;
-                int num = JA_IMAGE_EXPORT_BUILDER_get_FileFormat(Utilities.JAM.Lookup(base.Tag), out fileFormats);
-                if (num != 0)
+                FileFormats fileFormat;
+                int result = JA_IMAGE_EXPORT_BUILDER_get_FileFormat(Utilities.JAM.Lookup(base.Tag), out fileFormat);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
-                return fileFormats;
+                return fileFormat;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                FileFormats fileFormat = value;
-                int num = JA_IMAGE_EXPORT_BUILDER_set_FileFormat(Utilities.JAM.Lookup(base.Tag), fileFormat);
-                if (num != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_FileFormat(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -242,13 +239,13 @@ namespace NXOpen.Gateway
             get
             {
                 Utilities.JAM.StartCall();
-                IntPtr zero = IntPtr.Zero;
-                int num2 = JA_IMAGE_EXPORT_BUILDER_get_FileName(Utilities.JAM.Lookup(base.Tag), out zero);
-                if (num2 != 0)
+                IntPtr fileName;
+                int result = JA_IMAGE_EXPORT_BUILDER_get_FileName(Utilities.JAM.Lookup(base.Tag), out fileName);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
-                return Utilities.JAM.ToStringFromLocale(zero);
+                return Utilities.JAM.ToStringFromLocale(fileName);
             }
             set
             {
@@ -257,11 +254,11 @@ namespace NXOpen.Gateway
                 // before the status check, so the buffer is released on success and failure alike;
                 // moving the free after the throw would leak it whenever the native set fails.
                 IntPtr fileName = Utilities.JAM.ToLocaleString(value);
-                int num = JA_IMAGE_EXPORT_BUILDER_set_FileName(Utilities.JAM.Lookup(base.Tag), fileName);
+                int result = JA_IMAGE_EXPORT_BUILDER_set_FileName(Utilities.JAM.Lookup(base.Tag), fileName);
                 Utilities.JAM.FreeLocaleString(fileName);
-                if (num != 0)
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -276,21 +273,20 @@ namespace NXOpen.Gateway
             {
                 Utilities.JAM.StartCall();
                 int regionHeight;
-                int num2 = JA_IMAGE_EXPORT_BUILDER_get_RegionHeight(Utilities.JAM.Lookup(base.Tag), out regionHeight);
-                if (num2 != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_get_RegionHeight(Utilities.JAM.Lookup(base.Tag), out regionHeight);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
                 return regionHeight;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                int num = value;
-                int num2 = JA_IMAGE_EXPORT_BUILDER_set_RegionHeight(Utilities.JAM.Lookup(base.Tag), num);
-                if (num2 != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_RegionHeight(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -304,22 +300,21 @@ namespace NXOpen.Gateway
             get
             {
                 Utilities.JAM.StartCall();
-                bool flag;
-                int num = JA_IMAGE_EXPORT_BUILDER_get_RegionMode(Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                bool regionMode;
+                int result = JA_IMAGE_EXPORT_BUILDER_get_RegionMode(Utilities.JAM.Lookup(base.Tag), out regionMode);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
-                return flag;
+                return regionMode;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                bool flag = value;
-                int num = JA_IMAGE_EXPORT_BUILDER_set_RegionMode(Utilities.JAM.Lookup(base.Tag), flag);
-                if (num != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_RegionMode(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(result);
                 }
             }
         }
@@ -334,21 +329,20 @@ namespace NXOpen.Gateway
             {
                 Utilities.JAM.StartCall();
                 int regionWidth;
-                int num2 = JA_IMAGE_EXPORT_BUILDER_get_RegionWidth(Utilities.JAM.Lookup(base.Tag), out regionWidth);
-                if (num2 != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_get_RegionWidth(Utilities.JAM.Lookup(base.Tag), out regionWidth);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
                 return regionWidth;
             }
             set
             {
                 Utilities.JAM.StartCall();
-                int num = value;
-                int num2 = JA_IMAGE_EXPORT_BUILDER_set_RegionWidth(Utilities.JAM.Lookup(base.Tag), num);
-                if (num2 != 0)
+                int result = JA_IMAGE_EXPORT_BUILDER_set_RegionWidth(Utilities.JAM.Lookup(base.Tag), value);
+                if (result != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(result);
                 }
             }
         }
