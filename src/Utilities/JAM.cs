@@ -20,10 +20,10 @@ namespace NXOpen.Utilities
 
         public static void StartCall()
         {
-            int num = JAM_start_call();
-            if (num != 0)
+            int result = JAM_start_call();
+            if (result != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(result);
             }
         }
 
@@ -34,10 +34,10 @@ namespace NXOpen.Utilities
         public static IntPtr Lookup(Tag tag)
         {
             IntPtr obj;
-            int num = JAM_lookup_tag((uint)tag, out obj);
-            if (num != 0)
+            int result = JAM_lookup_tag((uint)tag, out obj);
+            if (result != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(result);
             }
             return obj;
         }
